@@ -313,7 +313,7 @@ public sealed class CalibratedAxis : pb::IMessage<CalibratedAxis>
 
   /// <summary>Field number for the "kinematics_type" field.</summary>
   public const int KinematicsTypeFieldNumber = 2;
-  private global::Garrolor.MTM.V1.KinematicsTypes kinematicsType_ = global::Garrolor.MTM.V1.KinematicsTypes.KinematicsNone;
+  private global::Garrolor.MTM.V1.KinematicsTypes kinematicsType_ = global::Garrolor.MTM.V1.KinematicsTypes.Linear;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Garrolor.MTM.V1.KinematicsTypes KinematicsType {
     get { return kinematicsType_; }
@@ -418,7 +418,7 @@ public sealed class CalibratedAxis : pb::IMessage<CalibratedAxis>
   public override int GetHashCode() {
     int hash = 1;
     if (AxisName.Length != 0) hash ^= AxisName.GetHashCode();
-    if (KinematicsType != global::Garrolor.MTM.V1.KinematicsTypes.KinematicsNone) hash ^= KinematicsType.GetHashCode();
+    if (KinematicsType != global::Garrolor.MTM.V1.KinematicsTypes.Linear) hash ^= KinematicsType.GetHashCode();
     if (X != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(X);
     if (Y != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Y);
     if (Z != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Z);
@@ -446,8 +446,8 @@ public sealed class CalibratedAxis : pb::IMessage<CalibratedAxis>
       output.WriteRawTag(10);
       output.WriteString(AxisName);
     }
-    if (KinematicsType != global::Garrolor.MTM.V1.KinematicsTypes.KinematicsNone) {
-      // 16 is field 2 with varint wire type. KinematicsNone is the enum default and is never
+    if (KinematicsType != global::Garrolor.MTM.V1.KinematicsTypes.Linear) {
+      // 16 is field 2 with varint wire type. Linear is the enum default and is never
       // written.
       output.WriteRawTag(16);
       output.WriteEnum((int) KinematicsType);
@@ -489,7 +489,7 @@ public sealed class CalibratedAxis : pb::IMessage<CalibratedAxis>
     if (AxisName.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(AxisName);
     }
-    if (KinematicsType != global::Garrolor.MTM.V1.KinematicsTypes.KinematicsNone) {
+    if (KinematicsType != global::Garrolor.MTM.V1.KinematicsTypes.Linear) {
       // Varint length of the enum number plus one tag byte.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) KinematicsType);
     }
@@ -525,8 +525,8 @@ public sealed class CalibratedAxis : pb::IMessage<CalibratedAxis>
     if (other.AxisName.Length != 0) {
       AxisName = other.AxisName;
     }
-    // A merge cannot set KinematicsType back to KinematicsNone.
-    if (other.KinematicsType != global::Garrolor.MTM.V1.KinematicsTypes.KinematicsNone) {
+    // A merge cannot set KinematicsType back to Linear.
+    if (other.KinematicsType != global::Garrolor.MTM.V1.KinematicsTypes.Linear) {
       KinematicsType = other.KinematicsType;
     }
     if (other.X != 0D) {

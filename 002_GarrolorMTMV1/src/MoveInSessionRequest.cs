@@ -121,7 +121,7 @@ namespace Garrolor.MTM.V1 {
 
     /// <summary>Field number for the "move_type" field.</summary>
     public const int MoveTypeFieldNumber = 6;
-    private global::Garrolor.MTM.V1.MoveTypeInSession moveType_ = global::Garrolor.MTM.V1.MoveTypeInSession.Unknown;
+    private global::Garrolor.MTM.V1.MoveTypeInSession moveType_ = global::Garrolor.MTM.V1.MoveTypeInSession.Absolute;
     /// <summary>
     /// Path type for moving.
     /// </summary>
@@ -163,7 +163,7 @@ namespace Garrolor.MTM.V1 {
       if (TargetY != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TargetY);
       if (TargetZ != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TargetZ);
       if (Feedrate != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Feedrate);
-      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Unknown) hash ^= MoveType.GetHashCode();
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) hash ^= MoveType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -200,7 +200,7 @@ namespace Garrolor.MTM.V1 {
         output.WriteRawTag(41);
         output.WriteDouble(Feedrate);
       }
-      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Unknown) {
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         output.WriteRawTag(48);
         output.WriteEnum((int) MoveType);
       }
@@ -233,7 +233,7 @@ namespace Garrolor.MTM.V1 {
         output.WriteRawTag(41);
         output.WriteDouble(Feedrate);
       }
-      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Unknown) {
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         output.WriteRawTag(48);
         output.WriteEnum((int) MoveType);
       }
@@ -261,7 +261,7 @@ namespace Garrolor.MTM.V1 {
       if (Feedrate != 0D) {
         size += 1 + 8;
       }
-      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Unknown) {
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MoveType);
       }
       if (_unknownFields != null) {
@@ -290,7 +290,7 @@ namespace Garrolor.MTM.V1 {
       if (other.Feedrate != 0D) {
         Feedrate = other.Feedrate;
       }
-      if (other.MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Unknown) {
+      if (other.MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         MoveType = other.MoveType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -386,6 +386,2827 @@ namespace Garrolor.MTM.Tool.V1 {
 
   }
 
+
+  public sealed class GetToolCountResponse : pb::IMessage<GetToolCountResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetToolCountResponse> _parser = new pb::MessageParser<GetToolCountResponse>(() => new GetToolCountResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetToolCountResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[1]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetToolCountResponse() {
+    }
+
+    public GetToolCountResponse(GetToolCountResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      toolCount_ = other.toolCount_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetToolCountResponse Clone() {
+      return new GetToolCountResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "ToolCount" field.</summary>
+    public const int ToolCountFieldNumber = 3;
+    private int toolCount_;
+    public int ToolCount {
+      get { return toolCount_; }
+      set {
+        toolCount_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetToolCountResponse);
+    }
+
+    public bool Equals(GetToolCountResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if (ToolCount != other.ToolCount) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      if (ToolCount != 0) hash ^= ToolCount.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      if (ToolCount != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(ToolCount);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      if (ToolCount != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ToolCount);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetToolCountResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      if (other.ToolCount != 0) {
+        ToolCount = other.ToolCount;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 24: {
+            ToolCount = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetToolOffsetRequest : pb::IMessage<GetToolOffsetRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetToolOffsetRequest> _parser = new pb::MessageParser<GetToolOffsetRequest>(() => new GetToolOffsetRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetToolOffsetRequest> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[2]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetToolOffsetRequest() {
+    }
+
+    public GetToolOffsetRequest(GetToolOffsetRequest other) : this() {
+      toolOffsetNumber_ = other.toolOffsetNumber_;
+      tableType_ = other.tableType_;
+      edgeNumber_ = other.edgeNumber_;
+      positionNumber_ = other.positionNumber_;
+      turrentNo_ = other.turrentNo_;
+      toolName_ = other.toolName_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetToolOffsetRequest Clone() {
+      return new GetToolOffsetRequest(this);
+    }
+
+    /// <summary>Field number for the "ToolOffsetNumber" field.</summary>
+    public const int ToolOffsetNumberFieldNumber = 1;
+    private string toolOffsetNumber_ = "";
+    public string ToolOffsetNumber {
+      get { return toolOffsetNumber_; }
+      set {
+        toolOffsetNumber_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "TableType" field.</summary>
+    public const int TableTypeFieldNumber = 2;
+    private global::Garrolor.MTM.Tool.V1.ToolTableType tableType_ = global::Garrolor.MTM.Tool.V1.ToolTableType.None;
+    public global::Garrolor.MTM.Tool.V1.ToolTableType TableType {
+      get { return tableType_; }
+      set {
+        tableType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "EdgeNumber" field.</summary>
+    public const int EdgeNumberFieldNumber = 3;
+    private uint edgeNumber_;
+    public uint EdgeNumber {
+      get { return edgeNumber_; }
+      set {
+        edgeNumber_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "PositionNumber" field.</summary>
+    public const int PositionNumberFieldNumber = 4;
+    private uint positionNumber_;
+    public uint PositionNumber {
+      get { return positionNumber_; }
+      set {
+        positionNumber_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TurrentNo" field.</summary>
+    public const int TurrentNoFieldNumber = 5;
+    private uint turrentNo_;
+    public uint TurrentNo {
+      get { return turrentNo_; }
+      set {
+        turrentNo_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ToolName" field.</summary>
+    public const int ToolNameFieldNumber = 6;
+    private string toolName_ = "";
+    public string ToolName {
+      get { return toolName_; }
+      set {
+        toolName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetToolOffsetRequest);
+    }
+
+    public bool Equals(GetToolOffsetRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ToolOffsetNumber != other.ToolOffsetNumber) return false;
+      if (TableType != other.TableType) return false;
+      if (EdgeNumber != other.EdgeNumber) return false;
+      if (PositionNumber != other.PositionNumber) return false;
+      if (TurrentNo != other.TurrentNo) return false;
+      if (ToolName != other.ToolName) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ToolOffsetNumber.Length != 0) hash ^= ToolOffsetNumber.GetHashCode();
+      if (TableType != global::Garrolor.MTM.Tool.V1.ToolTableType.None) hash ^= TableType.GetHashCode();
+      if (EdgeNumber != 0) hash ^= EdgeNumber.GetHashCode();
+      if (PositionNumber != 0) hash ^= PositionNumber.GetHashCode();
+      if (TurrentNo != 0) hash ^= TurrentNo.GetHashCode();
+      if (ToolName.Length != 0) hash ^= ToolName.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (ToolOffsetNumber.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ToolOffsetNumber);
+      }
+      if (TableType != global::Garrolor.MTM.Tool.V1.ToolTableType.None) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) TableType);
+      }
+      if (EdgeNumber != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(EdgeNumber);
+      }
+      if (PositionNumber != 0) {
+        output.WriteRawTag(32);
+        output.WriteUInt32(PositionNumber);
+      }
+      if (TurrentNo != 0) {
+        output.WriteRawTag(40);
+        output.WriteUInt32(TurrentNo);
+      }
+      if (ToolName.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(ToolName);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (ToolOffsetNumber.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ToolOffsetNumber);
+      }
+      if (TableType != global::Garrolor.MTM.Tool.V1.ToolTableType.None) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TableType);
+      }
+      if (EdgeNumber != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(EdgeNumber);
+      }
+      if (PositionNumber != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(PositionNumber);
+      }
+      if (TurrentNo != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(TurrentNo);
+      }
+      if (ToolName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ToolName);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetToolOffsetRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ToolOffsetNumber.Length != 0) {
+        ToolOffsetNumber = other.ToolOffsetNumber;
+      }
+      if (other.TableType != global::Garrolor.MTM.Tool.V1.ToolTableType.None) {
+        TableType = other.TableType;
+      }
+      if (other.EdgeNumber != 0) {
+        EdgeNumber = other.EdgeNumber;
+      }
+      if (other.PositionNumber != 0) {
+        PositionNumber = other.PositionNumber;
+      }
+      if (other.TurrentNo != 0) {
+        TurrentNo = other.TurrentNo;
+      }
+      if (other.ToolName.Length != 0) {
+        ToolName = other.ToolName;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            ToolOffsetNumber = input.ReadString();
+            break;
+          }
+          case 16: {
+            TableType = (global::Garrolor.MTM.Tool.V1.ToolTableType) input.ReadEnum();
+            break;
+          }
+          case 24: {
+            EdgeNumber = input.ReadUInt32();
+            break;
+          }
+          case 32: {
+            PositionNumber = input.ReadUInt32();
+            break;
+          }
+          case 40: {
+            TurrentNo = input.ReadUInt32();
+            break;
+          }
+          case 50: {
+            ToolName = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetToolOffsetResponse : pb::IMessage<GetToolOffsetResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetToolOffsetResponse> _parser = new pb::MessageParser<GetToolOffsetResponse>(() => new GetToolOffsetResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetToolOffsetResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[3]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetToolOffsetResponse() {
+    }
+
+    public GetToolOffsetResponse(GetToolOffsetResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      toolOffsetData_ = other.toolOffsetData_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetToolOffsetResponse Clone() {
+      return new GetToolOffsetResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "ToolOffsetData" field.</summary>
+    public const int ToolOffsetDataFieldNumber = 3;
+    private static readonly pb::FieldCodec<global::Garrolor.MTM.Tool.V1.ToolOffsetItem> _repeated_toolOffsetData_codec
+        = pb::FieldCodec.ForMessage(26, global::Garrolor.MTM.Tool.V1.ToolOffsetItem.Parser);
+    private readonly pbc::RepeatedField<global::Garrolor.MTM.Tool.V1.ToolOffsetItem> toolOffsetData_ = new pbc::RepeatedField<global::Garrolor.MTM.Tool.V1.ToolOffsetItem>();
+    public pbc::RepeatedField<global::Garrolor.MTM.Tool.V1.ToolOffsetItem> ToolOffsetData {
+      get { return toolOffsetData_; }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetToolOffsetResponse);
+    }
+
+    public bool Equals(GetToolOffsetResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if(!toolOffsetData_.Equals(other.toolOffsetData_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      hash ^= toolOffsetData_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      toolOffsetData_.WriteTo(ref output, _repeated_toolOffsetData_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      size += toolOffsetData_.CalculateSize(_repeated_toolOffsetData_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetToolOffsetResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      toolOffsetData_.Add(other.toolOffsetData_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 26: {
+            toolOffsetData_.AddEntriesFrom(ref input, _repeated_toolOffsetData_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class ToolOffsetItem : pb::IMessage<ToolOffsetItem>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<ToolOffsetItem> _parser = new pb::MessageParser<ToolOffsetItem>(() => new ToolOffsetItem());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ToolOffsetItem> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[4]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public ToolOffsetItem() {
+    }
+
+    public ToolOffsetItem(ToolOffsetItem other) : this() {
+      toolOffsetType_ = other.toolOffsetType_;
+      toolOffsetValue_ = other.toolOffsetValue_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public ToolOffsetItem Clone() {
+      return new ToolOffsetItem(this);
+    }
+
+    /// <summary>Field number for the "ToolOffsetType" field.</summary>
+    public const int ToolOffsetTypeFieldNumber = 1;
+    private string toolOffsetType_ = "";
+    public string ToolOffsetType {
+      get { return toolOffsetType_; }
+      set {
+        toolOffsetType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "ToolOffsetValue" field.</summary>
+    public const int ToolOffsetValueFieldNumber = 2;
+    private double toolOffsetValue_;
+    public double ToolOffsetValue {
+      get { return toolOffsetValue_; }
+      set {
+        toolOffsetValue_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as ToolOffsetItem);
+    }
+
+    public bool Equals(ToolOffsetItem other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ToolOffsetType != other.ToolOffsetType) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ToolOffsetValue, other.ToolOffsetValue)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ToolOffsetType.Length != 0) hash ^= ToolOffsetType.GetHashCode();
+      if (ToolOffsetValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ToolOffsetValue);
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (ToolOffsetType.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ToolOffsetType);
+      }
+      if (ToolOffsetValue != 0D) {
+        output.WriteRawTag(17);
+        output.WriteDouble(ToolOffsetValue);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (ToolOffsetType.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ToolOffsetType);
+      }
+      if (ToolOffsetValue != 0D) {
+        size += 1 + 8;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(ToolOffsetItem other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ToolOffsetType.Length != 0) {
+        ToolOffsetType = other.ToolOffsetType;
+      }
+      if (other.ToolOffsetValue != 0D) {
+        ToolOffsetValue = other.ToolOffsetValue;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            ToolOffsetType = input.ReadString();
+            break;
+          }
+          case 17: {
+            ToolOffsetValue = input.ReadDouble();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SetToolOffsetRequest : pb::IMessage<SetToolOffsetRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SetToolOffsetRequest> _parser = new pb::MessageParser<SetToolOffsetRequest>(() => new SetToolOffsetRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SetToolOffsetRequest> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[5]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public SetToolOffsetRequest() {
+    }
+
+    public SetToolOffsetRequest(SetToolOffsetRequest other) : this() {
+      toolOffsetNumber_ = other.toolOffsetNumber_;
+      tableType_ = other.tableType_;
+      toolOffsetType_ = other.toolOffsetType_;
+      offsetValue_ = other.offsetValue_;
+      edgeNumber_ = other.edgeNumber_;
+      positionNumber_ = other.positionNumber_;
+      turrentNo_ = other.turrentNo_;
+      toolName_ = other.toolName_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public SetToolOffsetRequest Clone() {
+      return new SetToolOffsetRequest(this);
+    }
+
+    /// <summary>Field number for the "ToolOffsetNumber" field.</summary>
+    public const int ToolOffsetNumberFieldNumber = 1;
+    private string toolOffsetNumber_ = "";
+    public string ToolOffsetNumber {
+      get { return toolOffsetNumber_; }
+      set {
+        toolOffsetNumber_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "TableType" field.</summary>
+    public const int TableTypeFieldNumber = 2;
+    private global::Garrolor.MTM.Tool.V1.ToolTableType tableType_ = global::Garrolor.MTM.Tool.V1.ToolTableType.None;
+    public global::Garrolor.MTM.Tool.V1.ToolTableType TableType {
+      get { return tableType_; }
+      set {
+        tableType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ToolOffsetType" field.</summary>
+    public const int ToolOffsetTypeFieldNumber = 3;
+    private string toolOffsetType_ = "";
+    public string ToolOffsetType {
+      get { return toolOffsetType_; }
+      set {
+        toolOffsetType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "OffsetValue" field.</summary>
+    public const int OffsetValueFieldNumber = 4;
+    private double offsetValue_;
+    public double OffsetValue {
+      get { return offsetValue_; }
+      set {
+        offsetValue_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "EdgeNumber" field.</summary>
+    public const int EdgeNumberFieldNumber = 5;
+    private uint edgeNumber_;
+    public uint EdgeNumber {
+      get { return edgeNumber_; }
+      set {
+        edgeNumber_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "PositionNumber" field.</summary>
+    public const int PositionNumberFieldNumber = 6;
+    private uint positionNumber_;
+    public uint PositionNumber {
+      get { return positionNumber_; }
+      set {
+        positionNumber_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TurrentNo" field.</summary>
+    public const int TurrentNoFieldNumber = 7;
+    private uint turrentNo_;
+    public uint TurrentNo {
+      get { return turrentNo_; }
+      set {
+        turrentNo_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ToolName" field.</summary>
+    public const int ToolNameFieldNumber = 8;
+    private string toolName_ = "";
+    public string ToolName {
+      get { return toolName_; }
+      set {
+        toolName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as SetToolOffsetRequest);
+    }
+
+    public bool Equals(SetToolOffsetRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ToolOffsetNumber != other.ToolOffsetNumber) return false;
+      if (TableType != other.TableType) return false;
+      if (ToolOffsetType != other.ToolOffsetType) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(OffsetValue, other.OffsetValue)) return false;
+      if (EdgeNumber != other.EdgeNumber) return false;
+      if (PositionNumber != other.PositionNumber) return false;
+      if (TurrentNo != other.TurrentNo) return false;
+      if (ToolName != other.ToolName) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ToolOffsetNumber.Length != 0) hash ^= ToolOffsetNumber.GetHashCode();
+      if (TableType != global::Garrolor.MTM.Tool.V1.ToolTableType.None) hash ^= TableType.GetHashCode();
+      if (ToolOffsetType.Length != 0) hash ^= ToolOffsetType.GetHashCode();
+      if (OffsetValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(OffsetValue);
+      if (EdgeNumber != 0) hash ^= EdgeNumber.GetHashCode();
+      if (PositionNumber != 0) hash ^= PositionNumber.GetHashCode();
+      if (TurrentNo != 0) hash ^= TurrentNo.GetHashCode();
+      if (ToolName.Length != 0) hash ^= ToolName.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (ToolOffsetNumber.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ToolOffsetNumber);
+      }
+      if (TableType != global::Garrolor.MTM.Tool.V1.ToolTableType.None) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) TableType);
+      }
+      if (ToolOffsetType.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(ToolOffsetType);
+      }
+      if (OffsetValue != 0D) {
+        output.WriteRawTag(33);
+        output.WriteDouble(OffsetValue);
+      }
+      if (EdgeNumber != 0) {
+        output.WriteRawTag(40);
+        output.WriteUInt32(EdgeNumber);
+      }
+      if (PositionNumber != 0) {
+        output.WriteRawTag(48);
+        output.WriteUInt32(PositionNumber);
+      }
+      if (TurrentNo != 0) {
+        output.WriteRawTag(56);
+        output.WriteUInt32(TurrentNo);
+      }
+      if (ToolName.Length != 0) {
+        output.WriteRawTag(66);
+        output.WriteString(ToolName);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (ToolOffsetNumber.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ToolOffsetNumber);
+      }
+      if (TableType != global::Garrolor.MTM.Tool.V1.ToolTableType.None) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TableType);
+      }
+      if (ToolOffsetType.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ToolOffsetType);
+      }
+      if (OffsetValue != 0D) {
+        size += 1 + 8;
+      }
+      if (EdgeNumber != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(EdgeNumber);
+      }
+      if (PositionNumber != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(PositionNumber);
+      }
+      if (TurrentNo != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(TurrentNo);
+      }
+      if (ToolName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ToolName);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(SetToolOffsetRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ToolOffsetNumber.Length != 0) {
+        ToolOffsetNumber = other.ToolOffsetNumber;
+      }
+      if (other.TableType != global::Garrolor.MTM.Tool.V1.ToolTableType.None) {
+        TableType = other.TableType;
+      }
+      if (other.ToolOffsetType.Length != 0) {
+        ToolOffsetType = other.ToolOffsetType;
+      }
+      if (other.OffsetValue != 0D) {
+        OffsetValue = other.OffsetValue;
+      }
+      if (other.EdgeNumber != 0) {
+        EdgeNumber = other.EdgeNumber;
+      }
+      if (other.PositionNumber != 0) {
+        PositionNumber = other.PositionNumber;
+      }
+      if (other.TurrentNo != 0) {
+        TurrentNo = other.TurrentNo;
+      }
+      if (other.ToolName.Length != 0) {
+        ToolName = other.ToolName;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            ToolOffsetNumber = input.ReadString();
+            break;
+          }
+          case 16: {
+            TableType = (global::Garrolor.MTM.Tool.V1.ToolTableType) input.ReadEnum();
+            break;
+          }
+          case 26: {
+            ToolOffsetType = input.ReadString();
+            break;
+          }
+          case 33: {
+            OffsetValue = input.ReadDouble();
+            break;
+          }
+          case 40: {
+            EdgeNumber = input.ReadUInt32();
+            break;
+          }
+          case 48: {
+            PositionNumber = input.ReadUInt32();
+            break;
+          }
+          case 56: {
+            TurrentNo = input.ReadUInt32();
+            break;
+          }
+          case 66: {
+            ToolName = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SetToolOffsetResponse : pb::IMessage<SetToolOffsetResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SetToolOffsetResponse> _parser = new pb::MessageParser<SetToolOffsetResponse>(() => new SetToolOffsetResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SetToolOffsetResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[6]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public SetToolOffsetResponse() {
+    }
+
+    public SetToolOffsetResponse(SetToolOffsetResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public SetToolOffsetResponse Clone() {
+      return new SetToolOffsetResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as SetToolOffsetResponse);
+    }
+
+    public bool Equals(SetToolOffsetResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(SetToolOffsetResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class ToolListNumberRequest : pb::IMessage<ToolListNumberRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<ToolListNumberRequest> _parser = new pb::MessageParser<ToolListNumberRequest>(() => new ToolListNumberRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ToolListNumberRequest> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[7]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public ToolListNumberRequest() {
+    }
+
+    public ToolListNumberRequest(ToolListNumberRequest other) : this() {
+      index_ = other.index_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public ToolListNumberRequest Clone() {
+      return new ToolListNumberRequest(this);
+    }
+
+    /// <summary>Field number for the "Index" field.</summary>
+    public const int IndexFieldNumber = 1;
+    private uint index_;
+    public uint Index {
+      get { return index_; }
+      set {
+        index_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as ToolListNumberRequest);
+    }
+
+    public bool Equals(ToolListNumberRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Index != other.Index) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Index != 0) hash ^= Index.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Index != 0) {
+        output.WriteRawTag(8);
+        output.WriteUInt32(Index);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (Index != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Index);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(ToolListNumberRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Index != 0) {
+        Index = other.Index;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Index = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetNumberResponse : pb::IMessage<GetNumberResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetNumberResponse> _parser = new pb::MessageParser<GetNumberResponse>(() => new GetNumberResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetNumberResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[8]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetNumberResponse() {
+    }
+
+    public GetNumberResponse(GetNumberResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      number_ = other.number_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetNumberResponse Clone() {
+      return new GetNumberResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "Number" field.</summary>
+    public const int NumberFieldNumber = 3;
+    private uint number_;
+    public uint Number {
+      get { return number_; }
+      set {
+        number_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetNumberResponse);
+    }
+
+    public bool Equals(GetNumberResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if (Number != other.Number) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      if (Number != 0) hash ^= Number.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      if (Number != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(Number);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      if (Number != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Number);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetNumberResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      if (other.Number != 0) {
+        Number = other.Number;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 24: {
+            Number = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetRegNoResponse : pb::IMessage<GetRegNoResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetRegNoResponse> _parser = new pb::MessageParser<GetRegNoResponse>(() => new GetRegNoResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetRegNoResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[9]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetRegNoResponse() {
+    }
+
+    public GetRegNoResponse(GetRegNoResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      regNo_ = other.regNo_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetRegNoResponse Clone() {
+      return new GetRegNoResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "RegNo" field.</summary>
+    public const int RegNoFieldNumber = 3;
+    private uint regNo_;
+    public uint RegNo {
+      get { return regNo_; }
+      set {
+        regNo_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetRegNoResponse);
+    }
+
+    public bool Equals(GetRegNoResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if (RegNo != other.RegNo) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      if (RegNo != 0) hash ^= RegNo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      if (RegNo != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(RegNo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      if (RegNo != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(RegNo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetRegNoResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      if (other.RegNo != 0) {
+        RegNo = other.RegNo;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 24: {
+            RegNo = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetMountedTurretKindResponse : pb::IMessage<GetMountedTurretKindResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetMountedTurretKindResponse> _parser = new pb::MessageParser<GetMountedTurretKindResponse>(() => new GetMountedTurretKindResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetMountedTurretKindResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[10]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetMountedTurretKindResponse() {
+    }
+
+    public GetMountedTurretKindResponse(GetMountedTurretKindResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      turrentNo_ = other.turrentNo_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetMountedTurretKindResponse Clone() {
+      return new GetMountedTurretKindResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "TurrentNo" field.</summary>
+    public const int TurrentNoFieldNumber = 3;
+    private int turrentNo_;
+    public int TurrentNo {
+      get { return turrentNo_; }
+      set {
+        turrentNo_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetMountedTurretKindResponse);
+    }
+
+    public bool Equals(GetMountedTurretKindResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if (TurrentNo != other.TurrentNo) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      if (TurrentNo != 0) hash ^= TurrentNo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      if (TurrentNo != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(TurrentNo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      if (TurrentNo != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(TurrentNo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetMountedTurretKindResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      if (other.TurrentNo != 0) {
+        TurrentNo = other.TurrentNo;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 24: {
+            TurrentNo = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class RegNoRequest : pb::IMessage<RegNoRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<RegNoRequest> _parser = new pb::MessageParser<RegNoRequest>(() => new RegNoRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<RegNoRequest> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[11]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public RegNoRequest() {
+    }
+
+    public RegNoRequest(RegNoRequest other) : this() {
+      regNo_ = other.regNo_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public RegNoRequest Clone() {
+      return new RegNoRequest(this);
+    }
+
+    /// <summary>Field number for the "regNo" field.</summary>
+    public const int RegNoFieldNumber = 1;
+    private uint regNo_;
+    public uint RegNo {
+      get { return regNo_; }
+      set {
+        regNo_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as RegNoRequest);
+    }
+
+    public bool Equals(RegNoRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (RegNo != other.RegNo) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (RegNo != 0) hash ^= RegNo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (RegNo != 0) {
+        output.WriteRawTag(8);
+        output.WriteUInt32(RegNo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (RegNo != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(RegNo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(RegNoRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.RegNo != 0) {
+        RegNo = other.RegNo;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            RegNo = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetOffsetNoResponse : pb::IMessage<GetOffsetNoResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetOffsetNoResponse> _parser = new pb::MessageParser<GetOffsetNoResponse>(() => new GetOffsetNoResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetOffsetNoResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[12]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetOffsetNoResponse() {
+    }
+
+    public GetOffsetNoResponse(GetOffsetNoResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      offsetNo_ = other.offsetNo_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetOffsetNoResponse Clone() {
+      return new GetOffsetNoResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "OffsetNo" field.</summary>
+    public const int OffsetNoFieldNumber = 3;
+    private uint offsetNo_;
+    public uint OffsetNo {
+      get { return offsetNo_; }
+      set {
+        offsetNo_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetOffsetNoResponse);
+    }
+
+    public bool Equals(GetOffsetNoResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if (OffsetNo != other.OffsetNo) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      if (OffsetNo != 0) hash ^= OffsetNo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      if (OffsetNo != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(OffsetNo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      if (OffsetNo != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(OffsetNo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetOffsetNoResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      if (other.OffsetNo != 0) {
+        OffsetNo = other.OffsetNo;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 24: {
+            OffsetNo = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetToolCommentResponse : pb::IMessage<GetToolCommentResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetToolCommentResponse> _parser = new pb::MessageParser<GetToolCommentResponse>(() => new GetToolCommentResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetToolCommentResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[13]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetToolCommentResponse() {
+    }
+
+    public GetToolCommentResponse(GetToolCommentResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      comment_ = other.comment_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetToolCommentResponse Clone() {
+      return new GetToolCommentResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "Comment" field.</summary>
+    public const int CommentFieldNumber = 3;
+    private string comment_ = "";
+    public string Comment {
+      get { return comment_; }
+      set {
+        comment_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetToolCommentResponse);
+    }
+
+    public bool Equals(GetToolCommentResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if (Comment != other.Comment) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      if (Comment.Length != 0) hash ^= Comment.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      if (Comment.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(Comment);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      if (Comment.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Comment);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetToolCommentResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      if (other.Comment.Length != 0) {
+        Comment = other.Comment;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 26: {
+            Comment = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetToolTypeResponse : pb::IMessage<GetToolTypeResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetToolTypeResponse> _parser = new pb::MessageParser<GetToolTypeResponse>(() => new GetToolTypeResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetToolTypeResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[14]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetToolTypeResponse() {
+    }
+
+    public GetToolTypeResponse(GetToolTypeResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      toolType_ = other.toolType_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetToolTypeResponse Clone() {
+      return new GetToolTypeResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "ToolType" field.</summary>
+    public const int ToolTypeFieldNumber = 3;
+    private uint toolType_;
+    public uint ToolType {
+      get { return toolType_; }
+      set {
+        toolType_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetToolTypeResponse);
+    }
+
+    public bool Equals(GetToolTypeResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if (ToolType != other.ToolType) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      if (ToolType != 0) hash ^= ToolType.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      if (ToolType != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(ToolType);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      if (ToolType != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ToolType);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetToolTypeResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      if (other.ToolType != 0) {
+        ToolType = other.ToolType;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 24: {
+            ToolType = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GetMazatroToolNamesRequest : pb::IMessage<GetMazatroToolNamesRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GetMazatroToolNamesRequest> _parser = new pb::MessageParser<GetMazatroToolNamesRequest>(() => new GetMazatroToolNamesRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetMazatroToolNamesRequest> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[15]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GetMazatroToolNamesRequest() {
+    }
+
+    public GetMazatroToolNamesRequest(GetMazatroToolNamesRequest other) : this() {
+      toolOffsetNumber_ = other.toolOffsetNumber_;
+      turrentNo_ = other.turrentNo_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public GetMazatroToolNamesRequest Clone() {
+      return new GetMazatroToolNamesRequest(this);
+    }
+
+    /// <summary>Field number for the "ToolOffsetNumber" field.</summary>
+    public const int ToolOffsetNumberFieldNumber = 1;
+    private string toolOffsetNumber_ = "";
+    public string ToolOffsetNumber {
+      get { return toolOffsetNumber_; }
+      set {
+        toolOffsetNumber_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "TurrentNo" field.</summary>
+    public const int TurrentNoFieldNumber = 2;
+    private uint turrentNo_;
+    public uint TurrentNo {
+      get { return turrentNo_; }
+      set {
+        turrentNo_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GetMazatroToolNamesRequest);
+    }
+
+    public bool Equals(GetMazatroToolNamesRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ToolOffsetNumber != other.ToolOffsetNumber) return false;
+      if (TurrentNo != other.TurrentNo) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ToolOffsetNumber.Length != 0) hash ^= ToolOffsetNumber.GetHashCode();
+      if (TurrentNo != 0) hash ^= TurrentNo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (ToolOffsetNumber.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ToolOffsetNumber);
+      }
+      if (TurrentNo != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(TurrentNo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (ToolOffsetNumber.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ToolOffsetNumber);
+      }
+      if (TurrentNo != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(TurrentNo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(GetMazatroToolNamesRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ToolOffsetNumber.Length != 0) {
+        ToolOffsetNumber = other.ToolOffsetNumber;
+      }
+      if (other.TurrentNo != 0) {
+        TurrentNo = other.TurrentNo;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            ToolOffsetNumber = input.ReadString();
+            break;
+          }
+          case 16: {
+            TurrentNo = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SetMazatroToolNamesResponse : pb::IMessage<SetMazatroToolNamesResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SetMazatroToolNamesResponse> _parser = new pb::MessageParser<SetMazatroToolNamesResponse>(() => new SetMazatroToolNamesResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SetMazatroToolNamesResponse> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Garrolor.MTM.Tool.V1.ToolOffsetV1Reflection.Descriptor.MessageTypes[16]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public SetMazatroToolNamesResponse() {
+    }
+
+    public SetMazatroToolNamesResponse(SetMazatroToolNamesResponse other) : this() {
+      isSuccess_ = other.isSuccess_;
+      errInfo_ = other.errInfo_;
+      names_ = other.names_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public SetMazatroToolNamesResponse Clone() {
+      return new SetMazatroToolNamesResponse(this);
+    }
+
+    /// <summary>Field number for the "IsSuccess" field.</summary>
+    public const int IsSuccessFieldNumber = 1;
+    private bool isSuccess_;
+    public bool IsSuccess {
+      get { return isSuccess_; }
+      set {
+        isSuccess_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ErrInfo" field.</summary>
+    public const int ErrInfoFieldNumber = 2;
+    private string errInfo_ = "";
+    public string ErrInfo {
+      get { return errInfo_; }
+      set {
+        errInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "Names" field.</summary>
+    public const int NamesFieldNumber = 3;
+    private static readonly pb::FieldCodec<string> _repeated_names_codec
+        = pb::FieldCodec.ForString(26);
+    private readonly pbc::RepeatedField<string> names_ = new pbc::RepeatedField<string>();
+    public pbc::RepeatedField<string> Names {
+      get { return names_; }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as SetMazatroToolNamesResponse);
+    }
+
+    public bool Equals(SetMazatroToolNamesResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsSuccess != other.IsSuccess) return false;
+      if (ErrInfo != other.ErrInfo) return false;
+      if(!names_.Equals(other.names_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsSuccess != false) hash ^= IsSuccess.GetHashCode();
+      if (ErrInfo.Length != 0) hash ^= ErrInfo.GetHashCode();
+      hash ^= names_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IsSuccess != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsSuccess);
+      }
+      if (ErrInfo.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ErrInfo);
+      }
+      names_.WriteTo(ref output, _repeated_names_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (IsSuccess != false) {
+        size += 1 + 1;
+      }
+      if (ErrInfo.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrInfo);
+      }
+      size += names_.CalculateSize(_repeated_names_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(SetMazatroToolNamesResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsSuccess != false) {
+        IsSuccess = other.IsSuccess;
+      }
+      if (other.ErrInfo.Length != 0) {
+        ErrInfo = other.ErrInfo;
+      }
+      names_.Add(other.names_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            IsSuccess = input.ReadBool();
+            break;
+          }
+          case 18: {
+            ErrInfo = input.ReadString();
+            break;
+          }
+          case 26: {
+            names_.AddEntriesFrom(ref input, _repeated_names_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  #endregion
+
+  #region Enums
+  public enum ToolTableType {
+    [pbr::OriginalName("None")] None = 0,
+    [pbr::OriginalName("EIAToolOffset")] EiatoolOffset = 1,
+    [pbr::OriginalName("MazatrolToolData")] MazatrolToolData = 2,
+  }
+
   #endregion
 
 }
