@@ -354,27 +354,36 @@ public class MtmServiceStandIn : MTMService.MTMServiceBase
 
     public override async Task Move(MoveRequest request, IServerStreamWriter<MoveResponse> responseStream, ServerCallContext context)
     {
+        var results = request.Commands.Select(c => new MoveResponse { Tag = c.Tag, Status = CommandStatus.ToDo }).ToList();
         lock (machine.Gate)
         {
             machine.State = MachineStatus.MachineRunning;
             machine.CancelRequested = false;
-            machine.MoveResults = request.Commands.Select(c => new MoveResponse { Tag = c.Tag, Status = CommandStatus.ToDo }).ToList();
+            machine.MoveResults = results;
         }
         machine.Changed();
         for (var i = 0; i < request.Commands.Count; i++)
         {
             var command = request.Commands[i];
-            var result = machine.MoveResults[i];
+            MoveResponse inProcess, done;
             lock (machine.Gate)
+            {
                 if (machine.CancelRequested) break;
-            result.Status = CommandStatus.InProcess;
-            await responseStream.WriteAsync(result.Clone());
-            var unknown = command.TargetPosition.FirstOrDefault(p => !machine.MoveAxis(p.AxisName, p.AxisValue, command.MoveType == MoveType.Relative));
-            result.IsSuccess = unknown == null;
-            result.Status = unknown == null ? CommandStatus.Success : CommandStatus.Error;
-            result.ErrInfo = unknown == null ? "" : "unknown axis " + unknown.AxisName;
+                results[i].Status = CommandStatus.InProcess;
+                inProcess = results[i].Clone();
+            }
+            await responseStream.WriteAsync(inProcess);
+            lock (machine.Gate)
+            {
+                // The results are read by GetMoveResults, so they change only under the machine's lock.
+                var unknown = command.TargetPosition.FirstOrDefault(p => !machine.MoveAxis(p.AxisName, p.AxisValue, command.MoveType == MoveType.Relative));
+                results[i].IsSuccess = unknown == null;
+                results[i].Status = unknown == null ? CommandStatus.Success : CommandStatus.Error;
+                results[i].ErrInfo = unknown == null ? "" : "unknown axis " + unknown.AxisName;
+                done = results[i].Clone();
+            }
             machine.Changed();
-            await responseStream.WriteAsync(result.Clone());
+            await responseStream.WriteAsync(done);
         }
         lock (machine.Gate) machine.State = MachineStatus.MachineIdle;
         machine.Changed();
