@@ -2,6 +2,7 @@
 using System.Threading.Channels;
 using Garrolor.MTM.V1;
 using Google.Protobuf.WellKnownTypes;
+using Grpc.Core;
 
 namespace MtmStandIn;
 
@@ -59,6 +60,17 @@ public class Machine
         TaskCompletionSource done;
         lock (Gate) { done = _changed; _changed = new(TaskCreationOptions.RunContinuationsAsynchronously); }
         done.SetResult();
+    }
+
+    /// <summary>Writes each item of a channel to a response stream until the client cancels.</summary>
+    public static async Task Forward<T>(ChannelReader<T> items, IServerStreamWriter<T> stream, CancellationToken token)
+    {
+        try
+        {
+            await foreach (var item in items.ReadAllAsync(token))
+                await stream.WriteAsync(item);
+        }
+        catch (OperationCanceledException) { }
     }
 
     /// <summary>Moves one axis (absolute or relative) and records a sample when sampling runs; false for an unknown axis.</summary>

@@ -497,15 +497,8 @@ public class MtmServiceStandIn : MTMService.MTMServiceBase
         return Task.FromResult(new SendMsgResponse { IsSuccess = true, MsgId = id });
     }
 
-    public override async Task GetMsgResult(Empty request, IServerStreamWriter<GetMsgResultResponse> responseStream, ServerCallContext context)
-    {
-        try
-        {
-            await foreach (var result in machine.MsgResults.Reader.ReadAllAsync(context.CancellationToken))
-                await responseStream.WriteAsync(result);
-        }
-        catch (OperationCanceledException) { }
-    }
+    public override Task GetMsgResult(Empty request, IServerStreamWriter<GetMsgResultResponse> responseStream, ServerCallContext context) =>
+        Machine.Forward(machine.MsgResults.Reader, responseStream, context.CancellationToken);
 
     public override Task<SelectProgramResponse> SelectProgram(SelectProgramRequest request, ServerCallContext context)
     {

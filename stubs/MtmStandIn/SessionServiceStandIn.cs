@@ -35,23 +35,23 @@ public class SessionServiceStandIn : SessionService.SessionServiceBase
     public override Task<SessionCommonResponse> MoveInSession(MoveInSessionRequest request, ServerCallContext context) =>
         Task.FromResult(Command(request.CommandText, () =>
         {
-            var relative = request.MoveType == MoveTypeInSession.Relative;
-            machine.MoveAxis("X", request.TargetX, relative);
-            machine.MoveAxis("Y", request.TargetY, relative);
-            machine.MoveAxis("Z", request.TargetZ, relative);
+            MoveXyz(request.TargetX, request.TargetY, request.TargetZ, request.MoveType == MoveTypeInSession.Relative);
             return null;
         }));
+
+    void MoveXyz(double x, double y, double z, bool relative)
+    {
+        machine.MoveAxis("X", x, relative);
+        machine.MoveAxis("Y", y, relative);
+        machine.MoveAxis("Z", z, relative);
+    }
 
     /// <summary>The stand-in probe goes to the prehit point, then touches at the target: the target is the probed point.</summary>
     public override Task<SessionCommonResponse> MeasureInSession(MeasureInSessionRequest request, ServerCallContext context) =>
         Task.FromResult(Command(request.CommandText, () =>
         {
-            machine.MoveAxis("X", request.PrehitX, false);
-            machine.MoveAxis("Y", request.PrehitY, false);
-            machine.MoveAxis("Z", request.PrehitZ, false);
-            machine.MoveAxis("X", request.TargetX, false);
-            machine.MoveAxis("Y", request.TargetY, false);
-            machine.MoveAxis("Z", request.TargetZ, false);
+            MoveXyz(request.PrehitX, request.PrehitY, request.PrehitZ, false);
+            MoveXyz(request.TargetX, request.TargetY, request.TargetZ, false);
             return null;
         }));
 
@@ -77,9 +77,10 @@ public class SessionServiceStandIn : SessionService.SessionServiceBase
         {
             if (!machine.WorkOffsets.TryGetValue(request.WorkOffsetCode, out var offset)) return "unknown work offset " + request.WorkOffsetCode;
             // Only the components the request carries change; WorkoffsetValue keeps them as text.
-            foreach (var field in WorkoffsetValueInSession.Descriptor.Fields.InFieldNumberOrder())
-                if (request.Value != null && field.Accessor.GetValue(request.Value) is double value)
-                    WorkoffsetValue.Descriptor.FindFieldByName(field.Name).Accessor.SetValue(offset, value.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            if (request.Value != null)
+                foreach (var field in WorkoffsetValueInSession.Descriptor.Fields.InFieldNumberOrder())
+                    if (field.Accessor.GetValue(request.Value) is double value)
+                        WorkoffsetValue.Descriptor.FindFieldByName(field.Name).Accessor.SetValue(offset, value.ToString(System.Globalization.CultureInfo.InvariantCulture));
             return null;
         }));
 
@@ -131,15 +132,8 @@ public class SessionServiceStandIn : SessionService.SessionServiceBase
             return new SessionCommonResponse { IsSuccess = error == null, ErrInfo = error ?? "", CommandText = commandText, Tag = (++machine.LastTag).ToString() };
     }
 
-    public override async Task ReceiveResultsInSession(Empty request, IServerStreamWriter<ReceiveResultsInSessionResponse> responseStream, ServerCallContext context)
-    {
-        try
-        {
-            await foreach (var result in machine.SessionResults.Reader.ReadAllAsync(context.CancellationToken))
-                await responseStream.WriteAsync(result);
-        }
-        catch (OperationCanceledException) { }
-    }
+    public override Task ReceiveResultsInSession(Empty request, IServerStreamWriter<ReceiveResultsInSessionResponse> responseStream, ServerCallContext context) =>
+        Machine.Forward(machine.SessionResults.Reader, responseStream, context.CancellationToken);
 
     /// <summary>Sends the machine's requests (a program to execute, a cancelled move) and records the client's answers.</summary>
     public override async Task GetMachineRequestInSession(IAsyncStreamReader<GetMachineRequestInSessionRequest> requestStream,
@@ -150,12 +144,7 @@ public class SessionServiceStandIn : SessionService.SessionServiceBase
             await foreach (var answer in requestStream.ReadAllAsync(context.CancellationToken))
                 lock (machine.Gate) machine.MachineRequestAnswers.Add(answer);
         });
-        try
-        {
-            await foreach (var machineRequest in machine.MachineRequests.Reader.ReadAllAsync(context.CancellationToken))
-                await responseStream.WriteAsync(machineRequest);
-        }
-        catch (OperationCanceledException) { }
+        await Machine.Forward(machine.MachineRequests.Reader, responseStream, context.CancellationToken);
         try { await answers; } catch (OperationCanceledException) { } catch (IOException) { }
     }
 }

@@ -30,7 +30,7 @@ public sealed class Server : IAsyncDisposable
 
     /// <summary>Writes a file where the server looks for files of that kind.</summary>
     public void Put(string kind, string name, string text) =>
-        File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(DataFolder, kind)).FullName, name), text);
+        File.WriteAllText(Path.Combine(Machine.Folder(kind), name), text);
 
     public async Task Upload(string name, params string[] chunks)
     {
