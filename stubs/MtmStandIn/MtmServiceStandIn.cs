@@ -1,4 +1,5 @@
 // Stand-in for the MTM server: MTMService answered from the one simulated machine and its data folder.
+using System.Globalization;
 using Garrolor.MTM.V1;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
@@ -277,7 +278,7 @@ public class MtmServiceStandIn : MTMService.MTMServiceBase
             {
                 var field = WorkoffsetValue.Descriptor.FindFieldByName(axis.Name);
                 var text = field == null ? "" : (string)field.Accessor.GetValue(value);
-                response.Axis.Add(new MachineAxisItem { AxisName = axis.Name, AxisValue = double.TryParse(text, out var number) ? number : 0 });
+                response.Axis.Add(new MachineAxisItem { AxisName = axis.Name, AxisValue = double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out var number) ? number : 0 });
             }
             return Task.FromResult(response);
         }
