@@ -113,7 +113,10 @@ public class MtmServiceStandIn : MTMService.MTMServiceBase
             await responseStream.WriteAsync(new DownloadFileResponse { FileData = data, FileEOF = eof });
     }
 
-    /// <summary>Sends each file of a folder under its id, then removes each file the client answers FileOK for.</summary>
+    /// <summary>
+    /// Sends each file of a folder under its id, then removes each file the client answers FileOK for;
+    /// the call ends once each file is answered or the client ends its answers.
+    /// </summary>
     async Task SendFiles<TRequest, TResponse>(string kind, IAsyncStreamReader<TRequest> requests, IServerStreamWriter<TResponse> responses,
         Func<long, string, ByteString, bool, TResponse> response, Func<TRequest, (long Id, bool Ok)> answer)
     {
@@ -122,9 +125,9 @@ public class MtmServiceStandIn : MTMService.MTMServiceBase
             foreach (var (data, eof) in Chunks(files[i]))
                 await responses.WriteAsync(response(i + 1, Path.GetFileName(files[i]), data, eof));
         if (requests == null) return;
-        await foreach (var request in requests.ReadAllAsync())
+        for (var answered = 0; answered < files.Length && await requests.MoveNext(CancellationToken.None); answered++)
         {
-            var (id, ok) = answer(request);
+            var (id, ok) = answer(requests.Current);
             if (ok && id >= 1 && id <= files.Length) File.Delete(files[id - 1]);
         }
     }

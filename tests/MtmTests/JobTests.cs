@@ -80,6 +80,15 @@ public class JobTests
             Assert.Equal("j2.txt", (await ReadAll(journals.ResponseStream)).Single().FileName);
         }
         Assert.Equal(new[] { "j2.txt" }, Directory.GetFiles(Path.Combine(s.DataFolder, "journals")).Select(Path.GetFileName));
+        using (var journals = s.Mtm.GetJournals())
+        {
+            // A client that answers each file as it ends and reads until the server ends the stream.
+            using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+            while (await journals.ResponseStream.MoveNext(timeout.Token))
+                if (journals.ResponseStream.Current.FileEOF)
+                    await journals.RequestStream.WriteAsync(new GetJournalsRequest { FileId = journals.ResponseStream.Current.FileId, FileOK = true });
+        }
+        Assert.Empty(Directory.GetFiles(Path.Combine(s.DataFolder, "journals")));
 
         var log = (await ReadAll(s.Mtm.GetLogFiles(new Empty()).ResponseStream)).Single();
         Assert.Equal(("mtm.log", "log", true), (log.FileName, log.FileData.ToStringUtf8(), log.FileEOF));
