@@ -56,7 +56,7 @@ public sealed class SendMsgRequest : pb::IMessage<SendMsgRequest>, pb::IBufferMe
   /// <summary>
   /// Enum value 0 is the proto3 default. It is never written and never copied by MergeFrom.
   /// </summary>
-  private global::Garrolor.MTM.V1.MsgType type_ = 0;
+  private global::Garrolor.MTM.V1.MsgType type_ = global::Garrolor.MTM.V1.MsgType.Message;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Garrolor.MTM.V1.MsgType Type {
     get { return type_; }
@@ -67,7 +67,7 @@ public sealed class SendMsgRequest : pb::IMessage<SendMsgRequest>, pb::IBufferMe
 
   /// <summary>Field number for the "Style" field.</summary>
   public const int StyleFieldNumber = 2;
-  private global::Garrolor.MTM.V1.MsgStyle style_ = 0;
+  private global::Garrolor.MTM.V1.MsgStyle style_ = global::Garrolor.MTM.V1.MsgStyle.OkOnly;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Garrolor.MTM.V1.MsgStyle Style {
     get { return style_; }
@@ -127,8 +127,8 @@ public sealed class SendMsgRequest : pb::IMessage<SendMsgRequest>, pb::IBufferMe
     // Starts at 1 and XORs in only non-default fields, so an all-default message hashes to 1. This
     // stays consistent with Equals, because a default field equals its absence.
     int hash = 1;
-    if (Type != 0) hash ^= Type.GetHashCode();
-    if (Style != 0) hash ^= Style.GetHashCode();
+    if (Type != global::Garrolor.MTM.V1.MsgType.Message) hash ^= Type.GetHashCode();
+    if (Style != global::Garrolor.MTM.V1.MsgStyle.OkOnly) hash ^= Style.GetHashCode();
     if (MessageText.Length != 0) hash ^= MessageText.GetHashCode();
     if (InputName.Length != 0) hash ^= InputName.GetHashCode();
     if (_unknownFields != null) {
@@ -148,12 +148,12 @@ public sealed class SendMsgRequest : pb::IMessage<SendMsgRequest>, pb::IBufferMe
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (Type != 0) {
+    if (Type != global::Garrolor.MTM.V1.MsgType.Message) {
       // Tag 8 is field 1 with wire type 0 (varint): (1 << 3) | 0.
       output.WriteRawTag(8);
       output.WriteEnum((int) Type);
     }
-    if (Style != 0) {
+    if (Style != global::Garrolor.MTM.V1.MsgStyle.OkOnly) {
       output.WriteRawTag(16);
       output.WriteEnum((int) Style);
     }
@@ -175,12 +175,12 @@ public sealed class SendMsgRequest : pb::IMessage<SendMsgRequest>, pb::IBufferMe
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public int CalculateSize() {
     int size = 0;
-    if (Type != 0) {
+    if (Type != global::Garrolor.MTM.V1.MsgType.Message) {
       // The leading 1 is the tag byte. Every field number here is below 16, so each tag fits in
       // one byte. A negative enum value costs 10 bytes as a varint.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
-    if (Style != 0) {
+    if (Style != global::Garrolor.MTM.V1.MsgStyle.OkOnly) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Style);
     }
     if (MessageText.Length != 0) {
@@ -203,10 +203,10 @@ public sealed class SendMsgRequest : pb::IMessage<SendMsgRequest>, pb::IBufferMe
       return;
     }
     // Only non-default values overwrite, so a merge can never reset a field back to 0 or "".
-    if (other.Type != 0) {
+    if (other.Type != global::Garrolor.MTM.V1.MsgType.Message) {
       Type = other.Type;
     }
-    if (other.Style != 0) {
+    if (other.Style != global::Garrolor.MTM.V1.MsgStyle.OkOnly) {
       Style = other.Style;
     }
     if (other.MessageText.Length != 0) {
@@ -520,7 +520,7 @@ public sealed class GetMsgResultResponse : pb::IMessage<GetMsgResultResponse>, p
   /// 0 is the default and is not sent. A reader sees 0 both when it was sent as 0 and when it is
   /// absent.
   /// </summary>
-  private global::Garrolor.MTM.V1.MsgClickedButton clickedButton_ = 0;
+  private global::Garrolor.MTM.V1.MsgClickedButton clickedButton_ = global::Garrolor.MTM.V1.MsgClickedButton.None;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Garrolor.MTM.V1.MsgClickedButton ClickedButton {
     get { return clickedButton_; }
@@ -566,7 +566,7 @@ public sealed class GetMsgResultResponse : pb::IMessage<GetMsgResultResponse>, p
   public override int GetHashCode() {
     int hash = 1;
     if (MsgId != 0UL) hash ^= MsgId.GetHashCode();
-    if (ClickedButton != 0) hash ^= ClickedButton.GetHashCode();
+    if (ClickedButton != global::Garrolor.MTM.V1.MsgClickedButton.None) hash ^= ClickedButton.GetHashCode();
     if (InputValue.Length != 0) hash ^= InputValue.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -589,7 +589,7 @@ public sealed class GetMsgResultResponse : pb::IMessage<GetMsgResultResponse>, p
       output.WriteRawTag(8);
       output.WriteUInt64(MsgId);
     }
-    if (ClickedButton != 0) {
+    if (ClickedButton != global::Garrolor.MTM.V1.MsgClickedButton.None) {
       output.WriteRawTag(16);
       // Tag 16 is field 2 as a varint: (2 << 3) | 0.
       output.WriteEnum((int) ClickedButton);
@@ -609,7 +609,7 @@ public sealed class GetMsgResultResponse : pb::IMessage<GetMsgResultResponse>, p
     if (MsgId != 0UL) {
       size += 1 + pb::CodedOutputStream.ComputeUInt64Size(MsgId);
     }
-    if (ClickedButton != 0) {
+    if (ClickedButton != global::Garrolor.MTM.V1.MsgClickedButton.None) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ClickedButton);
     }
     if (InputValue.Length != 0) {
@@ -629,7 +629,7 @@ public sealed class GetMsgResultResponse : pb::IMessage<GetMsgResultResponse>, p
     if (other.MsgId != 0UL) {
       MsgId = other.MsgId;
     }
-    if (other.ClickedButton != 0) {
+    if (other.ClickedButton != global::Garrolor.MTM.V1.MsgClickedButton.None) {
       ClickedButton = other.ClickedButton;
     }
     if (other.InputValue.Length != 0) {

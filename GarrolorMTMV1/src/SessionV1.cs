@@ -73,7 +73,7 @@ namespace Garrolor.MTM.V1 {
 
     /// <summary>Field number for the "Axis" field.</summary>
     public const int AxisFieldNumber = 2;
-    private global::Garrolor.MTM.V1.MachineAxesEnumInSession axis_ = 0;
+    private global::Garrolor.MTM.V1.MachineAxesEnumInSession axis_ = global::Garrolor.MTM.V1.MachineAxesEnumInSession.X;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Garrolor.MTM.V1.MachineAxesEnumInSession Axis {
       get { return axis_; }
@@ -106,7 +106,7 @@ namespace Garrolor.MTM.V1 {
 
     /// <summary>Field number for the "MoveDirection" field.</summary>
     public const int MoveDirectionFieldNumber = 5;
-    private global::Garrolor.MTM.V1.MoveDirectionInSession moveDirection_ = 0;
+    private global::Garrolor.MTM.V1.MoveDirectionInSession moveDirection_ = global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Garrolor.MTM.V1.MoveDirectionInSession MoveDirection {
       get { return moveDirection_; }
@@ -117,7 +117,7 @@ namespace Garrolor.MTM.V1 {
 
     /// <summary>Field number for the "MoveType" field.</summary>
     public const int MoveTypeFieldNumber = 6;
-    private global::Garrolor.MTM.V1.MoveTypeInSession moveType_ = 0;
+    private global::Garrolor.MTM.V1.MoveTypeInSession moveType_ = global::Garrolor.MTM.V1.MoveTypeInSession.Absolute;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Garrolor.MTM.V1.MoveTypeInSession MoveType {
       get { return moveType_; }
@@ -158,13 +158,13 @@ namespace Garrolor.MTM.V1 {
     public override int GetHashCode() {
       int hash = 1;
       if (CommandText.Length != 0) hash ^= CommandText.GetHashCode();
-      if (Axis != 0) hash ^= Axis.GetHashCode();
+      if (Axis != global::Garrolor.MTM.V1.MachineAxesEnumInSession.X) hash ^= Axis.GetHashCode();
       // A field is folded into the hash only when it would be written, so a message and its parsed
       // copy hash alike; XOR makes the result independent of field order.
       if (TargetAngle != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TargetAngle);
       if (AngularSpeed != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AngularSpeed);
-      if (MoveDirection != 0) hash ^= MoveDirection.GetHashCode();
-      if (MoveType != 0) hash ^= MoveType.GetHashCode();
+      if (MoveDirection != global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise) hash ^= MoveDirection.GetHashCode();
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) hash ^= MoveType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -194,7 +194,7 @@ namespace Garrolor.MTM.V1 {
         output.WriteRawTag(10);
         output.WriteString(CommandText);
       }
-      if (Axis != 0) {
+      if (Axis != global::Garrolor.MTM.V1.MachineAxesEnumInSession.X) {
         output.WriteRawTag(16);
         output.WriteEnum((int) Axis);
       }
@@ -210,11 +210,11 @@ namespace Garrolor.MTM.V1 {
         output.WriteRawTag(33);
         output.WriteDouble(AngularSpeed);
       }
-      if (MoveDirection != 0) {
+      if (MoveDirection != global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise) {
         output.WriteRawTag(40);
         output.WriteEnum((int) MoveDirection);
       }
-      if (MoveType != 0) {
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         output.WriteRawTag(48);
         output.WriteEnum((int) MoveType);
       }
@@ -233,7 +233,7 @@ namespace Garrolor.MTM.V1 {
         // adds the varint length prefix and the UTF-8 byte count.
         size += 1 + pb::CodedOutputStream.ComputeStringSize(CommandText);
       }
-      if (Axis != 0) {
+      if (Axis != global::Garrolor.MTM.V1.MachineAxesEnumInSession.X) {
         // Enum values are sized as varints, so a negative enum value takes ten bytes.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Axis);
       }
@@ -245,10 +245,10 @@ namespace Garrolor.MTM.V1 {
       if (AngularSpeed != 0D) {
         size += 1 + 8;
       }
-      if (MoveDirection != 0) {
+      if (MoveDirection != global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MoveDirection);
       }
-      if (MoveType != 0) {
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MoveType);
       }
       if (_unknownFields != null) {
@@ -268,7 +268,7 @@ namespace Garrolor.MTM.V1 {
       if (other.CommandText.Length != 0) {
         CommandText = other.CommandText;
       }
-      if (other.Axis != 0) {
+      if (other.Axis != global::Garrolor.MTM.V1.MachineAxesEnumInSession.X) {
         Axis = other.Axis;
       }
       if (other.TargetAngle != 0D) {
@@ -277,10 +277,10 @@ namespace Garrolor.MTM.V1 {
       if (other.AngularSpeed != 0D) {
         AngularSpeed = other.AngularSpeed;
       }
-      if (other.MoveDirection != 0) {
+      if (other.MoveDirection != global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise) {
         MoveDirection = other.MoveDirection;
       }
-      if (other.MoveType != 0) {
+      if (other.MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         MoveType = other.MoveType;
       }
       // Unknown fields from both messages are combined rather than replaced.
@@ -396,7 +396,7 @@ namespace Garrolor.MTM.V1 {
 
     /// <summary>Field number for the "Axis" field.</summary>
     public const int AxisFieldNumber = 2;
-    private global::Garrolor.MTM.V1.MachineAxesEnumInSession axis_ = 0;
+    private global::Garrolor.MTM.V1.MachineAxesEnumInSession axis_ = global::Garrolor.MTM.V1.MachineAxesEnumInSession.X;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Garrolor.MTM.V1.MachineAxesEnumInSession Axis {
       get { return axis_; }
@@ -429,7 +429,7 @@ namespace Garrolor.MTM.V1 {
 
     /// <summary>Field number for the "MoveDirection" field.</summary>
     public const int MoveDirectionFieldNumber = 5;
-    private global::Garrolor.MTM.V1.MoveDirectionInSession moveDirection_ = 0;
+    private global::Garrolor.MTM.V1.MoveDirectionInSession moveDirection_ = global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Garrolor.MTM.V1.MoveDirectionInSession MoveDirection {
       get { return moveDirection_; }
@@ -440,7 +440,7 @@ namespace Garrolor.MTM.V1 {
 
     /// <summary>Field number for the "MoveType" field.</summary>
     public const int MoveTypeFieldNumber = 6;
-    private global::Garrolor.MTM.V1.MoveTypeInSession moveType_ = 0;
+    private global::Garrolor.MTM.V1.MoveTypeInSession moveType_ = global::Garrolor.MTM.V1.MoveTypeInSession.Absolute;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Garrolor.MTM.V1.MoveTypeInSession MoveType {
       get { return moveType_; }
@@ -476,11 +476,11 @@ namespace Garrolor.MTM.V1 {
     public override int GetHashCode() {
       int hash = 1;
       if (CommandText.Length != 0) hash ^= CommandText.GetHashCode();
-      if (Axis != 0) hash ^= Axis.GetHashCode();
+      if (Axis != global::Garrolor.MTM.V1.MachineAxesEnumInSession.X) hash ^= Axis.GetHashCode();
       if (TargetAngle != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TargetAngle);
       if (AngularSpeed != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AngularSpeed);
-      if (MoveDirection != 0) hash ^= MoveDirection.GetHashCode();
-      if (MoveType != 0) hash ^= MoveType.GetHashCode();
+      if (MoveDirection != global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise) hash ^= MoveDirection.GetHashCode();
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) hash ^= MoveType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -505,7 +505,7 @@ namespace Garrolor.MTM.V1 {
         output.WriteRawTag(10);
         output.WriteString(CommandText);
       }
-      if (Axis != 0) {
+      if (Axis != global::Garrolor.MTM.V1.MachineAxesEnumInSession.X) {
         output.WriteRawTag(16);
         output.WriteEnum((int) Axis);
       }
@@ -519,11 +519,11 @@ namespace Garrolor.MTM.V1 {
         output.WriteRawTag(33);
         output.WriteDouble(AngularSpeed);
       }
-      if (MoveDirection != 0) {
+      if (MoveDirection != global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise) {
         output.WriteRawTag(40);
         output.WriteEnum((int) MoveDirection);
       }
-      if (MoveType != 0) {
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         output.WriteRawTag(48);
         output.WriteEnum((int) MoveType);
       }
@@ -538,7 +538,7 @@ namespace Garrolor.MTM.V1 {
       if (CommandText.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(CommandText);
       }
-      if (Axis != 0) {
+      if (Axis != global::Garrolor.MTM.V1.MachineAxesEnumInSession.X) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Axis);
       }
       if (TargetAngle != 0D) {
@@ -548,10 +548,10 @@ namespace Garrolor.MTM.V1 {
       if (AngularSpeed != 0D) {
         size += 1 + 8;
       }
-      if (MoveDirection != 0) {
+      if (MoveDirection != global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MoveDirection);
       }
-      if (MoveType != 0) {
+      if (MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MoveType);
       }
       if (_unknownFields != null) {
@@ -569,7 +569,7 @@ namespace Garrolor.MTM.V1 {
       if (other.CommandText.Length != 0) {
         CommandText = other.CommandText;
       }
-      if (other.Axis != 0) {
+      if (other.Axis != global::Garrolor.MTM.V1.MachineAxesEnumInSession.X) {
         Axis = other.Axis;
       }
       if (other.TargetAngle != 0D) {
@@ -578,10 +578,10 @@ namespace Garrolor.MTM.V1 {
       if (other.AngularSpeed != 0D) {
         AngularSpeed = other.AngularSpeed;
       }
-      if (other.MoveDirection != 0) {
+      if (other.MoveDirection != global::Garrolor.MTM.V1.MoveDirectionInSession.Clockwise) {
         MoveDirection = other.MoveDirection;
       }
-      if (other.MoveType != 0) {
+      if (other.MoveType != global::Garrolor.MTM.V1.MoveTypeInSession.Absolute) {
         MoveType = other.MoveType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
