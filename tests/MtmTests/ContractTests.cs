@@ -8,7 +8,7 @@ using Google.Protobuf.WellKnownTypes;
 
 namespace MtmTests;
 
-/// <summary>J1 and the encoding rules that every message of the three schemas rests on.</summary>
+/// <summary>Every message of the three schemas through binary and JSON, and the encoding rules that it rests on.</summary>
 public class ContractTests
 {
     static readonly FileDescriptor[] Files = { MtmV1Reflection.Descriptor, SessionV1Reflection.Descriptor, ToolOffsetV1Reflection.Descriptor };

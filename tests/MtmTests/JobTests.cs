@@ -12,7 +12,7 @@ using static MtmTests.Server;
 
 namespace MtmTests;
 
-/// <summary>J2 to J18: the library's clients against the stand-in server, as a measuring client runs them.</summary>
+/// <summary>The library's clients against the stand-in server, as a measuring client runs them.</summary>
 public class JobTests
 {
     static MoveRequest MoveTo(params (string Axis, double Value)[] targets) => new()
@@ -23,7 +23,7 @@ public class JobTests
     static string Text<T>(IEnumerable<T> chunks, Func<T, ByteString> data) => string.Concat(chunks.Select(c => data(c).ToStringUtf8()));
 
     [Fact]
-    public async Task J2_StatusStreamsFollowTheSelectedProgram()
+    public async Task StatusStreamsFollowTheSelectedProgram()
     {
         await using var s = new Server();
         using var machine = s.Mtm.GetMachineStatus(new Empty());
@@ -37,7 +37,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J3_ProgramFilesGoToAndFromTheControllerAndArePicked()
+    public async Task ProgramFilesGoToAndFromTheControllerAndArePicked()
     {
         await using var s = new Server();
         var big = new string('x', 70000);
@@ -59,7 +59,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J4_ProducedFilesAreFetchedAndAcknowledgedOnesRemoved()
+    public async Task ProducedFilesAreFetchedAndAcknowledgedOnesRemoved()
     {
         await using var s = new Server();
         s.Put("reports", "r1.pdf", "report");
@@ -95,7 +95,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J5_PreviewImagesAreHandedOverAndAcknowledged()
+    public async Task PreviewImagesAreHandedOverAndAcknowledged()
     {
         await using var s = new Server();
         using (var upload = s.Mtm.UploadImagePreviews())
@@ -113,7 +113,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J6_InteractiveResultsAnswerTheirRequest()
+    public async Task InteractiveResultsAnswerTheirRequest()
     {
         await using var s = new Server();
         var read = new InteractiveResultRequest { ReqType = InteractiveTypes.ReadVar, ReqName = "#500" };
@@ -125,7 +125,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J7_ControllerVariablesReadBackAsWritten()
+    public async Task ControllerVariablesReadBackAsWritten()
     {
         await using var s = new Server();
         s.Mtm.WriteMacroVariable(new WriteMacroRequest { MacNumber = 100, MacValue = 12.5 });
@@ -138,7 +138,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J8_WorkOffsetsReadBackAsWritten()
+    public async Task WorkOffsetsReadBackAsWritten()
     {
         await using var s = new Server();
         Assert.Equal("G54", s.Mtm.GetActiveWorkOffset(new Empty()).GCode);
@@ -150,7 +150,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J9_ToolOffsetsReadBackAsWritten()
+    public async Task ToolOffsetsReadBackAsWritten()
     {
         await using var s = new Server();
         var item = new ToolOffsetItem { ToolOffsetType = "Length", ToolOffsetValue = 100.5 };
@@ -159,7 +159,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J10_TheControllerIsDescribedFromTheSettings()
+    public async Task TheControllerIsDescribedFromTheSettings()
     {
         await using var s = new Server();
         var settings = s.Machine.Settings;
@@ -173,14 +173,14 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J11_TheStandInHoldsNoLicence()
+    public async Task TheStandInHoldsNoLicence()
     {
         await using var s = new Server();
         Assert.False(s.Mtm.GetLicenseInfo(new Empty()).IsSuccess);
     }
 
     [Fact]
-    public async Task J12_MovesReportEachCommandAndReachTheirTargets()
+    public async Task MovesReportEachCommandAndReachTheirTargets()
     {
         await using var s = new Server();
         var request = MoveTo(("X", 10));
@@ -194,7 +194,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J13_PositionsAreReadStreamedAndSampled()
+    public async Task PositionsAreReadStreamedAndSampled()
     {
         await using var s = new Server();
         Assert.False(s.Mtm.ReadSamplingPosition(new Empty()).IsSuccess);
@@ -211,7 +211,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J14_RotaryCentresAndCalibration()
+    public async Task RotaryCentresAndCalibration()
     {
         await using var s = new Server();
         var center = s.Machine.Settings.RotaryCenters.Single(c => c.AxisName == "B");
@@ -225,7 +225,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J15_TheOperatorAnswersEachMessage()
+    public async Task TheOperatorAnswersEachMessage()
     {
         await using var s = new Server();
         using var results = s.Mtm.GetMsgResult(new Empty());
@@ -238,7 +238,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J16_SessionCommandsAnswerOnTheResultsStream()
+    public async Task SessionCommandsAnswerOnTheResultsStream()
     {
         await using var s = new Server();
         var session = s.Session;
@@ -285,7 +285,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J17_MachineRequestsAreSentAndTheAnswersKept()
+    public async Task MachineRequestsAreSentAndTheAnswersKept()
     {
         await using var s = new Server();
         await s.Upload("O40", "M30");
@@ -317,7 +317,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J18_AServiceAnswersUnimplementedForWhatItDoesNotOverride()
+    public async Task AServiceAnswersUnimplementedForWhatItDoesNotOverride()
     {
         var builder = WebApplication.CreateBuilder();
         builder.WebHost.ConfigureKestrel(k => k.Listen(IPAddress.Loopback, 0, l => l.Protocols = HttpProtocols.Http2));
